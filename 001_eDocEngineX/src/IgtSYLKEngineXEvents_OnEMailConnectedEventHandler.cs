@@ -1,0 +1,11 @@
+using System.Runtime.InteropServices;
+using System.Security;
+
+namespace eDocEngineX
+{
+    /// <summary>
+    /// Delegate for OnEMailConnected, taking no arguments.
+    /// </summary>
+    [ComVisible(false)]
+    public delegate void IgtSYLKEngineXEvents_OnEMailConnectedEventHandler();
+}
