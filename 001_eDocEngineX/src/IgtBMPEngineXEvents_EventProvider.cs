@@ -1015,6 +1015,29 @@ namespace eDocEngineX
             Cleanup();
             GC.SuppressFinalize (this);
         }
+
+        /// <summary>
+        /// Unadvises every sink helper still advised and releases the connection point, as removing
+        /// the last handler does; a later add connects again.
+        /// </summary>
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    return;
+                foreach (IgtBMPEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        ~IgtBMPEngineXEvents_EventProvider()
+        {
+            Cleanup();
+        }
     }
 #pragma warning restore 0169
 }

@@ -34,14 +34,56 @@ namespace eDocEngineX
         }
 
         /// <summary>
-        /// Runs the type's Finalize cleanup directly, then suppresses the finalizer so the garbage
+        /// Runs the finalizer's Cleanup directly, then suppresses the finalizer so the garbage
         /// collector does not repeat it.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Unadvises every sink helper still advised and releases the connection point, as removing
+        /// the last handler does; a later add connects again.
+        /// </summary>
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    return;
+                foreach (IgtClipboardXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        ~IgtClipboardXEvents_EventProvider()
+        {
+            Cleanup();
+        }
+
+        event IgtClipboardXEvents_OnEMailErrorEventHandler IgtClipboardXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+        event IgtClipboardXEvents_OnEMailConnectedEventHandler IgtClipboardXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+        event IgtClipboardXEvents_OnEMailDisConnectedEventHandler IgtClipboardXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+        event IgtClipboardXEvents_OnEMailSuccessEventHandler IgtClipboardXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+        event IgtClipboardXEvents_OnEMailStatusEventHandler IgtClipboardXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+        event IgtClipboardXEvents_OnEMailEventHandler IgtClipboardXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+        event IgtClipboardXEvents_OnCellDrawEventHandler IgtClipboardXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+        event IgtClipboardXEvents_OnErrorEventHandler IgtClipboardXEvents_Event.OnError { add { add_OnError(value); } remove { remove_OnError(value); } }
+        event IgtClipboardXEvents_OnCalcVariablesEventHandler IgtClipboardXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+        event IgtClipboardXEvents_OnBeforeBeginDocEventHandler IgtClipboardXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+        event IgtClipboardXEvents_OnBeforeBeginPageEventHandler IgtClipboardXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+        event IgtClipboardXEvents_OnBeforeEndDocEventHandler IgtClipboardXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+        event IgtClipboardXEvents_OnBeforeEndPageEventHandler IgtClipboardXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+        event IgtClipboardXEvents_OnAfterBeginDocEventHandler IgtClipboardXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+        event IgtClipboardXEvents_OnAfterBeginPageEventHandler IgtClipboardXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+        event IgtClipboardXEvents_OnAfterEndDocEventHandler IgtClipboardXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+        event IgtClipboardXEvents_OnAfterEndPageEventHandler IgtClipboardXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+        event IgtClipboardXEvents_OnCellDrawExEventHandler IgtClipboardXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
 
         /// <summary>
         /// Attaches an OnEMailError handler.

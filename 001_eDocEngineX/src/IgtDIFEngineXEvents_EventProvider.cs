@@ -1411,13 +1411,55 @@ namespace eDocEngineX
 		}
 
 		/// <summary>
-		/// Runs the Finalize cleanup now, then SuppressFinalize keeps that cleanup from running a
+		/// Runs the finalizer's Cleanup now, then SuppressFinalize keeps that cleanup from running a
 		/// second time on collection.
 		/// </summary>
 		public void Dispose()
 		{
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Unadvises every sink helper still advised and releases the connection point, as removing
+		/// the last handler does; a later add connects again.
+		/// </summary>
+		private void Cleanup()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					return;
+				foreach (IgtDIFEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		~IgtDIFEngineXEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		event IgtDIFEngineXEvents_OnEMailErrorEventHandler IgtDIFEngineXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+		event IgtDIFEngineXEvents_OnEMailConnectedEventHandler IgtDIFEngineXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+		event IgtDIFEngineXEvents_OnEMailDisConnectedEventHandler IgtDIFEngineXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+		event IgtDIFEngineXEvents_OnEMailSuccessEventHandler IgtDIFEngineXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+		event IgtDIFEngineXEvents_OnEMailStatusEventHandler IgtDIFEngineXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+		event IgtDIFEngineXEvents_OnEMailEventHandler IgtDIFEngineXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+		event IgtDIFEngineXEvents_OnCellDrawEventHandler IgtDIFEngineXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+		event IgtDIFEngineXEvents_OnErrorEventHandler IgtDIFEngineXEvents_Event.OnError { add { add_OnError(value); } remove { remove_OnError(value); } }
+		event IgtDIFEngineXEvents_OnCalcVariablesEventHandler IgtDIFEngineXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+		event IgtDIFEngineXEvents_OnBeforeBeginDocEventHandler IgtDIFEngineXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+		event IgtDIFEngineXEvents_OnBeforeBeginPageEventHandler IgtDIFEngineXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+		event IgtDIFEngineXEvents_OnBeforeEndDocEventHandler IgtDIFEngineXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+		event IgtDIFEngineXEvents_OnBeforeEndPageEventHandler IgtDIFEngineXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+		event IgtDIFEngineXEvents_OnAfterBeginDocEventHandler IgtDIFEngineXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+		event IgtDIFEngineXEvents_OnAfterBeginPageEventHandler IgtDIFEngineXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+		event IgtDIFEngineXEvents_OnAfterEndDocEventHandler IgtDIFEngineXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+		event IgtDIFEngineXEvents_OnAfterEndPageEventHandler IgtDIFEngineXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+		event IgtDIFEngineXEvents_OnCellDrawExEventHandler IgtDIFEngineXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
 	}
 }

@@ -1166,10 +1166,52 @@ namespace eDocEngineX
 		
 		public void Dispose()
 		{
-			// Runs Finalize on this instance through reflection.
-			typeof(object).GetMethod("Finalize", System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.NonPublic).Invoke(this, null);
+			Cleanup();
 			// Keeps the garbage collector from running the finalizer again after it has run here.
 			System.GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Unadvises every sink helper still advised and releases the connection point, as removing
+		/// the last handler does; a later add connects again.
+		/// </summary>
+		private void Cleanup()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					return;
+				foreach (IgtEMFEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		~IgtEMFEngineXEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		event IgtEMFEngineXEvents_OnEMailErrorEventHandler IgtEMFEngineXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+		event IgtEMFEngineXEvents_OnEMailConnectedEventHandler IgtEMFEngineXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+		event IgtEMFEngineXEvents_OnEMailDisConnectedEventHandler IgtEMFEngineXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+		event IgtEMFEngineXEvents_OnEMailSuccessEventHandler IgtEMFEngineXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+		event IgtEMFEngineXEvents_OnEMailStatusEventHandler IgtEMFEngineXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+		event IgtEMFEngineXEvents_OnCellDrawEventHandler IgtEMFEngineXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+		event IgtEMFEngineXEvents_OnEMailEventHandler IgtEMFEngineXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+		event IgtEMFEngineXEvents_OnErrorEventHandler IgtEMFEngineXEvents_Event.OnError { add { add_OnError(value); } remove { remove_OnError(value); } }
+		event IgtEMFEngineXEvents_OnCalcVariablesEventHandler IgtEMFEngineXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+		event IgtEMFEngineXEvents_OnBeforeBeginDocEventHandler IgtEMFEngineXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+		event IgtEMFEngineXEvents_OnBeforeBeginPageEventHandler IgtEMFEngineXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+		event IgtEMFEngineXEvents_OnBeforeEndDocEventHandler IgtEMFEngineXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+		event IgtEMFEngineXEvents_OnBeforeEndPageEventHandler IgtEMFEngineXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+		event IgtEMFEngineXEvents_OnAfterBeginDocEventHandler IgtEMFEngineXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+		event IgtEMFEngineXEvents_OnAfterBeginPageEventHandler IgtEMFEngineXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+		event IgtEMFEngineXEvents_OnAfterEndDocEventHandler IgtEMFEngineXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+		event IgtEMFEngineXEvents_OnAfterEndPageEventHandler IgtEMFEngineXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+		event IgtEMFEngineXEvents_OnNeedFileNameEventHandler IgtEMFEngineXEvents_Event.OnNeedFileName { add { add_OnNeedFileName(value); } remove { remove_OnNeedFileName(value); } }
+		event IgtEMFEngineXEvents_OnCellDrawExEventHandler IgtEMFEngineXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
 	}
 }

@@ -1093,12 +1093,54 @@ namespace eDocEngineX
 
 		public void Dispose()
 		{
-			// Runs this type's Finalize through reflection so that disposing and finalizing share
-			// one teardown path. SuppressFinalize then keeps the garbage collector from running it
-			// a second time.
-			GetType().GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(this, null);
+			// Runs the finalizer's Cleanup so that disposing and finalizing share one teardown
+			// path. SuppressFinalize then keeps the garbage collector from running it a second time.
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Unadvises every sink helper still advised and releases the connection point, as removing
+		/// the last handler does; a later add connects again.
+		/// </summary>
+		private void Cleanup()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					return;
+				foreach (IgtExcelEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		~IgtExcelEngineXEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		event IgtExcelEngineXEvents_OnNeedSheetNameEventHandler IgtExcelEngineXEvents_Event.OnNeedSheetName { add { add_OnNeedSheetName(value); } remove { remove_OnNeedSheetName(value); } }
+		event IgtExcelEngineXEvents_OnEMailErrorEventHandler IgtExcelEngineXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+		event IgtExcelEngineXEvents_OnEMailConnectedEventHandler IgtExcelEngineXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+		event IgtExcelEngineXEvents_OnEMailDisConnectedEventHandler IgtExcelEngineXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+		event IgtExcelEngineXEvents_OnEMailSuccessEventHandler IgtExcelEngineXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+		event IgtExcelEngineXEvents_OnEMailStatusEventHandler IgtExcelEngineXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+		event IgtExcelEngineXEvents_OnEMailEventHandler IgtExcelEngineXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+		event IgtExcelEngineXEvents_OnCellDrawEventHandler IgtExcelEngineXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+		event IgtExcelEngineXEvents_OnErrorMessageEventHandler IgtExcelEngineXEvents_Event.OnErrorMessage { add { add_OnErrorMessage(value); } remove { remove_OnErrorMessage(value); } }
+		event IgtExcelEngineXEvents_OnCalcVariablesEventHandler IgtExcelEngineXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+		event IgtExcelEngineXEvents_OnBeforeBeginDocEventHandler IgtExcelEngineXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+		event IgtExcelEngineXEvents_OnBeforeBeginPageEventHandler IgtExcelEngineXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+		event IgtExcelEngineXEvents_OnBeforeEndDocEventHandler IgtExcelEngineXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+		event IgtExcelEngineXEvents_OnBeforeEndPageEventHandler IgtExcelEngineXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+		event IgtExcelEngineXEvents_OnAfterBeginDocEventHandler IgtExcelEngineXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+		event IgtExcelEngineXEvents_OnAfterBeginPageEventHandler IgtExcelEngineXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+		event IgtExcelEngineXEvents_OnAfterEndDocEventHandler IgtExcelEngineXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+		event IgtExcelEngineXEvents_OnAfterEndPageEventHandler IgtExcelEngineXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+		event IgtExcelEngineXEvents_OnCellDrawExEventHandler IgtExcelEngineXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
 
 		#endregion
 	}

@@ -1352,11 +1352,54 @@ namespace eDocEngineX
     public void Dispose()
     {
       //Tidy up
-      Finalize();      
-      // The finalizer was already invoked explicitly above. Suppressing it here keeps the
+      Cleanup();
+      // The finalizer's cleanup already ran above. Suppressing it here keeps the
       // collector from running it a second time for this object.
       GC.SuppressFinalize(this);
     }
+
+    /// <summary>
+    /// Unadvises every sink helper still advised and releases the connection point, as removing
+    /// the last handler does; a later add connects again.
+    /// </summary>
+    private void Cleanup()
+    {
+      lock (this)
+      {
+        if (m_ConnectionPoint == null)
+          return;
+        foreach (IgtHTMLEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+          m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+        System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+        m_ConnectionPoint = null;
+        m_aEventSinkHelpers = null;
+      }
+    }
+
+    ~IgtHTMLEngineXEvents_EventProvider()
+    {
+      Cleanup();
+    }
+
+    event IgtHTMLEngineXEvents_OnEMailErrorEventHandler IgtHTMLEngineXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+    event IgtHTMLEngineXEvents_OnEMailConnectedEventHandler IgtHTMLEngineXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+    event IgtHTMLEngineXEvents_OnEMailDisConnectedEventHandler IgtHTMLEngineXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+    event IgtHTMLEngineXEvents_OnEMailSuccessEventHandler IgtHTMLEngineXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+    event IgtHTMLEngineXEvents_OnEMailStatusEventHandler IgtHTMLEngineXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+    event IgtHTMLEngineXEvents_OnEMailEventHandler IgtHTMLEngineXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+    event IgtHTMLEngineXEvents_OnCellDrawEventHandler IgtHTMLEngineXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+    event IgtHTMLEngineXEvents_OnErrorEventHandler IgtHTMLEngineXEvents_Event.OnError { add { add_OnError(value); } remove { remove_OnError(value); } }
+    event IgtHTMLEngineXEvents_OnCalcVariablesEventHandler IgtHTMLEngineXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+    event IgtHTMLEngineXEvents_OnBeforeBeginDocEventHandler IgtHTMLEngineXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+    event IgtHTMLEngineXEvents_OnBeforeBeginPageEventHandler IgtHTMLEngineXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+    event IgtHTMLEngineXEvents_OnBeforeEndDocEventHandler IgtHTMLEngineXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+    event IgtHTMLEngineXEvents_OnBeforeEndPageEventHandler IgtHTMLEngineXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+    event IgtHTMLEngineXEvents_OnAfterBeginDocEventHandler IgtHTMLEngineXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+    event IgtHTMLEngineXEvents_OnAfterBeginPageEventHandler IgtHTMLEngineXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+    event IgtHTMLEngineXEvents_OnAfterEndDocEventHandler IgtHTMLEngineXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+    event IgtHTMLEngineXEvents_OnAfterEndPageEventHandler IgtHTMLEngineXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+    event IgtHTMLEngineXEvents_OnCellDrawExEventHandler IgtHTMLEngineXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
+    event IgtHTMLEngineXEvents_OnNeedImageFileNameEventHandler IgtHTMLEngineXEvents_Event.OnNeedImageFileName { add { add_OnNeedImageFileName(value); } remove { remove_OnNeedImageFileName(value); } }
     #endregion
     #endregion
 

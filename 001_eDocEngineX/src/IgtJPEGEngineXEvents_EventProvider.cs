@@ -1150,10 +1150,53 @@ namespace eDocEngineX
 
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             // Keeps the runtime from running the finalizer again after cleanup has already run
             // here.
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Unadvises every sink helper still advised and releases the connection point, as removing
+        /// the last handler does; a later add connects again.
+        /// </summary>
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    return;
+                foreach (IgtJPEGEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        ~IgtJPEGEngineXEvents_EventProvider()
+        {
+            Cleanup();
+        }
+
+        event IgtJPEGEngineXEvents_OnEMailErrorEventHandler IgtJPEGEngineXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+        event IgtJPEGEngineXEvents_OnEMailConnectedEventHandler IgtJPEGEngineXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+        event IgtJPEGEngineXEvents_OnEMailDisConnectedEventHandler IgtJPEGEngineXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+        event IgtJPEGEngineXEvents_OnEMailSuccessEventHandler IgtJPEGEngineXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+        event IgtJPEGEngineXEvents_OnEMailStatusEventHandler IgtJPEGEngineXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+        event IgtJPEGEngineXEvents_OnCellDrawEventHandler IgtJPEGEngineXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+        event IgtJPEGEngineXEvents_OnEMailEventHandler IgtJPEGEngineXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+        event IgtJPEGEngineXEvents_OnErrorEventHandler IgtJPEGEngineXEvents_Event.OnError { add { add_OnError(value); } remove { remove_OnError(value); } }
+        event IgtJPEGEngineXEvents_OnCalcVariablesEventHandler IgtJPEGEngineXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+        event IgtJPEGEngineXEvents_OnBeforeBeginDocEventHandler IgtJPEGEngineXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+        event IgtJPEGEngineXEvents_OnBeforeBeginPageEventHandler IgtJPEGEngineXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+        event IgtJPEGEngineXEvents_OnBeforeEndDocEventHandler IgtJPEGEngineXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+        event IgtJPEGEngineXEvents_OnBeforeEndPageEventHandler IgtJPEGEngineXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+        event IgtJPEGEngineXEvents_OnAfterBeginDocEventHandler IgtJPEGEngineXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+        event IgtJPEGEngineXEvents_OnAfterBeginPageEventHandler IgtJPEGEngineXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+        event IgtJPEGEngineXEvents_OnAfterEndDocEventHandler IgtJPEGEngineXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+        event IgtJPEGEngineXEvents_OnAfterEndPageEventHandler IgtJPEGEngineXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+        event IgtJPEGEngineXEvents_OnNeedFileNameEventHandler IgtJPEGEngineXEvents_Event.OnNeedFileName { add { add_OnNeedFileName(value); } remove { remove_OnNeedFileName(value); } }
+        event IgtJPEGEngineXEvents_OnCellDrawExEventHandler IgtJPEGEngineXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
    }
 }

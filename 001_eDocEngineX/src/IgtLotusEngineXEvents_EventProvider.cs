@@ -1587,15 +1587,57 @@ namespace eDocEngineX
         }
 
         /// <summary>
-        /// Finalize this instance.
+        /// Cleans this instance up as its finalizer would.
         /// </summary>
         public void Dispose()
         {
-            // Dispose calls Finalize itself instead of waiting for the garbage collector.
-            Finalize();
-            // Comes after Finalize so that this instance is taken off the finalization queue and
-            // Finalize does not run a second time when it is collected.
+            // Dispose runs the finalizer's Cleanup itself instead of waiting for the garbage collector.
+            Cleanup();
+            // Comes after Cleanup so that this instance is taken off the finalization queue and
+            // the finalizer does not run when it is collected.
             GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Unadvises every sink helper still advised and releases the connection point, as removing
+        /// the last handler does; a later add connects again.
+        /// </summary>
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    return;
+                foreach (IgtLotusEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        ~IgtLotusEngineXEvents_EventProvider()
+        {
+            Cleanup();
+        }
+
+        event IgtLotusEngineXEvents_OnEMailErrorEventHandler IgtLotusEngineXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+        event IgtLotusEngineXEvents_OnEMailConnectedEventHandler IgtLotusEngineXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+        event IgtLotusEngineXEvents_OnEMailDisConnectedEventHandler IgtLotusEngineXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+        event IgtLotusEngineXEvents_OnEMailSuccessEventHandler IgtLotusEngineXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+        event IgtLotusEngineXEvents_OnEMailStatusEventHandler IgtLotusEngineXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+        event IgtLotusEngineXEvents_OnEMailEventHandler IgtLotusEngineXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+        event IgtLotusEngineXEvents_OnCellDrawEventHandler IgtLotusEngineXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+        event IgtLotusEngineXEvents_OnErrorEventHandler IgtLotusEngineXEvents_Event.OnError { add { add_OnError(value); } remove { remove_OnError(value); } }
+        event IgtLotusEngineXEvents_OnCalcVariablesEventHandler IgtLotusEngineXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+        event IgtLotusEngineXEvents_OnBeforeBeginDocEventHandler IgtLotusEngineXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+        event IgtLotusEngineXEvents_OnBeforeBeginPageEventHandler IgtLotusEngineXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+        event IgtLotusEngineXEvents_OnBeforeEndDocEventHandler IgtLotusEngineXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+        event IgtLotusEngineXEvents_OnBeforeEndPageEventHandler IgtLotusEngineXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+        event IgtLotusEngineXEvents_OnAfterBeginDocEventHandler IgtLotusEngineXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+        event IgtLotusEngineXEvents_OnAfterBeginPageEventHandler IgtLotusEngineXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+        event IgtLotusEngineXEvents_OnAfterEndDocEventHandler IgtLotusEngineXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+        event IgtLotusEngineXEvents_OnAfterEndPageEventHandler IgtLotusEngineXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+        event IgtLotusEngineXEvents_OnCellDrawExEventHandler IgtLotusEngineXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
     }
 }

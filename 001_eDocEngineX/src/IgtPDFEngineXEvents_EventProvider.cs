@@ -1123,9 +1123,48 @@ namespace eDocEngineX {
         ///</summary>
         public void Dispose() {
             // Nicht verwalteten Code ausführen, um die Ressourcen zu bereinigen.
-            Finalize();
+            Cleanup();
             // Ausführung des Finalizers für das angegebene Objekt abbrechen, da alle Ressourcen bereinigt sind.
             System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Unadvises every sink helper still advised and releases the connection point, as removing
+        /// the last handler does; a later add connects again.
+        /// </summary>
+        private void Cleanup() {
+            lock (this) {
+                if (m_ConnectionPoint == null)
+                    return;
+                foreach (IgtPDFEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        ~IgtPDFEngineXEvents_EventProvider() {
+            Cleanup();
+        }
+
+        event IgtPDFEngineXEvents_OnAfterBeginDocEventHandler IgtPDFEngineXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+        event IgtPDFEngineXEvents_OnAfterBeginPageEventHandler IgtPDFEngineXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+        event IgtPDFEngineXEvents_OnAfterEndDocEventHandler IgtPDFEngineXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+        event IgtPDFEngineXEvents_OnAfterEndPageEventHandler IgtPDFEngineXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+        event IgtPDFEngineXEvents_OnBeforeBeginDocEventHandler IgtPDFEngineXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+        event IgtPDFEngineXEvents_OnBeforeBeginPageEventHandler IgtPDFEngineXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+        event IgtPDFEngineXEvents_OnBeforeEndDocEventHandler IgtPDFEngineXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+        event IgtPDFEngineXEvents_OnBeforeEndPageEventHandler IgtPDFEngineXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+        event IgtPDFEngineXEvents_OnCalcVariablesEventHandler IgtPDFEngineXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+        event IgtPDFEngineXEvents_OnCellDrawEventHandler IgtPDFEngineXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+        event IgtPDFEngineXEvents_OnCellDrawExEventHandler IgtPDFEngineXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
+        event IgtPDFEngineXEvents_OnEMailEventHandler IgtPDFEngineXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+        event IgtPDFEngineXEvents_OnEMailConnectedEventHandler IgtPDFEngineXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+        event IgtPDFEngineXEvents_OnEMailDisConnectedEventHandler IgtPDFEngineXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+        event IgtPDFEngineXEvents_OnEMailErrorEventHandler IgtPDFEngineXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+        event IgtPDFEngineXEvents_OnEMailStatusEventHandler IgtPDFEngineXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+        event IgtPDFEngineXEvents_OnEMailSuccessEventHandler IgtPDFEngineXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+        event IgtPDFEngineXEvents_OnErrorEventHandler IgtPDFEngineXEvents_Event.OnError { add { add_OnError(value); } remove { remove_OnError(value); } }
     }
 }

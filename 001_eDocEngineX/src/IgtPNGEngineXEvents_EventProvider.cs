@@ -1325,8 +1325,51 @@ namespace eDocEngineX
         {
             // Runs the finalizer logic now. SuppressFinalize then keeps the garbage collector from
             // running it a second time for this object.
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Unadvises every sink helper still advised and releases the connection point, as removing
+        /// the last handler does; a later add connects again.
+        /// </summary>
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    return;
+                foreach (IgtPNGEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        ~IgtPNGEngineXEvents_EventProvider()
+        {
+            Cleanup();
+        }
+
+        event IgtPNGEngineXEvents_OnNeedFileNameEventHandler IgtPNGEngineXEvents_Event.OnNeedFileName { add { add_OnNeedFileName(value); } remove { remove_OnNeedFileName(value); } }
+        event IgtPNGEngineXEvents_OnEMailErrorEventHandler IgtPNGEngineXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+        event IgtPNGEngineXEvents_OnEMailConnectedEventHandler IgtPNGEngineXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+        event IgtPNGEngineXEvents_OnEMailDisConnectedEventHandler IgtPNGEngineXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+        event IgtPNGEngineXEvents_OnEMailSuccessEventHandler IgtPNGEngineXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+        event IgtPNGEngineXEvents_OnEMailStatusEventHandler IgtPNGEngineXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+        event IgtPNGEngineXEvents_OnCellDrawEventHandler IgtPNGEngineXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+        event IgtPNGEngineXEvents_OnEMailEventHandler IgtPNGEngineXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+        event IgtPNGEngineXEvents_OnErrorEventHandler IgtPNGEngineXEvents_Event.OnError { add { add_OnError(value); } remove { remove_OnError(value); } }
+        event IgtPNGEngineXEvents_OnCalcVariablesEventHandler IgtPNGEngineXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+        event IgtPNGEngineXEvents_OnBeforeBeginDocEventHandler IgtPNGEngineXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+        event IgtPNGEngineXEvents_OnBeforeBeginPageEventHandler IgtPNGEngineXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+        event IgtPNGEngineXEvents_OnBeforeEndDocEventHandler IgtPNGEngineXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+        event IgtPNGEngineXEvents_OnBeforeEndPageEventHandler IgtPNGEngineXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+        event IgtPNGEngineXEvents_OnAfterBeginDocEventHandler IgtPNGEngineXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+        event IgtPNGEngineXEvents_OnAfterBeginPageEventHandler IgtPNGEngineXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+        event IgtPNGEngineXEvents_OnAfterEndDocEventHandler IgtPNGEngineXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+        event IgtPNGEngineXEvents_OnAfterEndPageEventHandler IgtPNGEngineXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+        event IgtPNGEngineXEvents_OnCellDrawExEventHandler IgtPNGEngineXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
     }
 }

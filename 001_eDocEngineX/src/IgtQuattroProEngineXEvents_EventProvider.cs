@@ -875,13 +875,52 @@ namespace eDocEngineX {
         }
         
         /// <summary>
-        /// Runs the cleanup in Finalize directly, then SuppressFinalize stops the GC from running
+        /// Runs the finalizer's Cleanup directly, then SuppressFinalize stops the GC from running
         /// it a second time.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Unadvises every sink helper still advised and releases the connection point, as removing
+        /// the last handler does; a later add connects again.
+        /// </summary>
+        private void Cleanup() {
+            lock (this) {
+                if (m_ConnectionPoint == null)
+                    return;
+                foreach (IgtQuattroProEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        ~IgtQuattroProEngineXEvents_EventProvider() {
+            Cleanup();
+        }
+
+        event IgtQuattroProEngineXEvents_OnEMailErrorEventHandler IgtQuattroProEngineXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+        event IgtQuattroProEngineXEvents_OnEMailConnectedEventHandler IgtQuattroProEngineXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+        event IgtQuattroProEngineXEvents_OnEMailDisConnectedEventHandler IgtQuattroProEngineXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+        event IgtQuattroProEngineXEvents_OnEMailSuccessEventHandler IgtQuattroProEngineXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+        event IgtQuattroProEngineXEvents_OnEMailStatusEventHandler IgtQuattroProEngineXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+        event IgtQuattroProEngineXEvents_OnEMailEventHandler IgtQuattroProEngineXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+        event IgtQuattroProEngineXEvents_OnCellDrawEventHandler IgtQuattroProEngineXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+        event IgtQuattroProEngineXEvents_OnErrorEventHandler IgtQuattroProEngineXEvents_Event.OnError { add { add_OnError(value); } remove { remove_OnError(value); } }
+        event IgtQuattroProEngineXEvents_OnCalcVariablesEventHandler IgtQuattroProEngineXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+        event IgtQuattroProEngineXEvents_OnBeforeBeginDocEventHandler IgtQuattroProEngineXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+        event IgtQuattroProEngineXEvents_OnBeforeBeginPageEventHandler IgtQuattroProEngineXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+        event IgtQuattroProEngineXEvents_OnBeforeEndDocEventHandler IgtQuattroProEngineXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+        event IgtQuattroProEngineXEvents_OnBeforeEndPageEventHandler IgtQuattroProEngineXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+        event IgtQuattroProEngineXEvents_OnAfterBeginDocEventHandler IgtQuattroProEngineXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+        event IgtQuattroProEngineXEvents_OnAfterBeginPageEventHandler IgtQuattroProEngineXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+        event IgtQuattroProEngineXEvents_OnAfterEndDocEventHandler IgtQuattroProEngineXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+        event IgtQuattroProEngineXEvents_OnAfterEndPageEventHandler IgtQuattroProEngineXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+        event IgtQuattroProEngineXEvents_OnCellDrawExEventHandler IgtQuattroProEngineXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
     }
 }
 #pragma warning restore 1591

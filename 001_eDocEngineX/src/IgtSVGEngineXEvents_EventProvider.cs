@@ -1118,14 +1118,55 @@ namespace eDocEngineX
 		}
 
 		/// <summary>
-		/// Runs this class's Finalize directly, then tells the GC not to finalize this instance
-		/// again.
+		/// Runs the finalizer's Cleanup directly, then tells the GC not to finalize this instance.
 		/// </summary>
 		public void Dispose()
 		{
-			this.Finalize();
+			this.Cleanup();
 			global::System.GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Unadvises every sink helper still advised and releases the connection point, as removing
+		/// the last handler does; a later add connects again.
+		/// </summary>
+		private void Cleanup()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					return;
+				foreach (IgtSVGEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		~IgtSVGEngineXEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		event IgtSVGEngineXEvents_OnEMailErrorEventHandler IgtSVGEngineXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+		event IgtSVGEngineXEvents_OnEMailConnectedEventHandler IgtSVGEngineXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+		event IgtSVGEngineXEvents_OnEMailDisConnectedEventHandler IgtSVGEngineXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+		event IgtSVGEngineXEvents_OnEMailSuccessEventHandler IgtSVGEngineXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+		event IgtSVGEngineXEvents_OnEMailStatusEventHandler IgtSVGEngineXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+		event IgtSVGEngineXEvents_OnEMailEventHandler IgtSVGEngineXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+		event IgtSVGEngineXEvents_OnCellDrawEventHandler IgtSVGEngineXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+		event IgtSVGEngineXEvents_OnErrorEventHandler IgtSVGEngineXEvents_Event.OnError { add { add_OnError(value); } remove { remove_OnError(value); } }
+		event IgtSVGEngineXEvents_OnCalcVariablesEventHandler IgtSVGEngineXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+		event IgtSVGEngineXEvents_OnBeforeBeginDocEventHandler IgtSVGEngineXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+		event IgtSVGEngineXEvents_OnBeforeBeginPageEventHandler IgtSVGEngineXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+		event IgtSVGEngineXEvents_OnBeforeEndDocEventHandler IgtSVGEngineXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+		event IgtSVGEngineXEvents_OnBeforeEndPageEventHandler IgtSVGEngineXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+		event IgtSVGEngineXEvents_OnAfterBeginDocEventHandler IgtSVGEngineXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+		event IgtSVGEngineXEvents_OnAfterBeginPageEventHandler IgtSVGEngineXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+		event IgtSVGEngineXEvents_OnAfterEndDocEventHandler IgtSVGEngineXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+		event IgtSVGEngineXEvents_OnAfterEndPageEventHandler IgtSVGEngineXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+		event IgtSVGEngineXEvents_OnCellDrawExEventHandler IgtSVGEngineXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
 	}
 	#endregion
 }

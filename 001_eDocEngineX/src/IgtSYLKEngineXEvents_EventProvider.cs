@@ -1218,13 +1218,36 @@ namespace eDocEngineX
             m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)container;
         }
         /// <summary>
-        /// Calls Finalize directly, then tells the GC not to run the finalizer again, so that
+        /// Calls the finalizer's Cleanup directly, then tells the GC not to run the finalizer, so that
         /// cleanup happens once for a disposed provider.
         /// </summary>
         public void Dispose()
         {
-            Finalize();
+            Cleanup();
             System.GC.SuppressFinalize(this);
+        }
+
+        /// <summary>
+        /// Unadvises every sink helper still advised and releases the connection point, as removing
+        /// the last handler does; a later add connects again.
+        /// </summary>
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    return;
+                foreach (IgtSYLKEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        ~IgtSYLKEngineXEvents_EventProvider()
+        {
+            Cleanup();
         }
     }
 }

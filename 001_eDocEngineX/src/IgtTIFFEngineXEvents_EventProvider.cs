@@ -1252,8 +1252,48 @@ namespace eDocEngineX {
         /// it a second time.
         /// </summary>
         public void Dispose() {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Unadvises every sink helper still advised and releases the connection point, as removing
+        /// the last handler does; a later add connects again.
+        /// </summary>
+        private void Cleanup() {
+            lock (this) {
+                if (m_ConnectionPoint == null)
+                    return;
+                foreach (IgtTIFFEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        ~IgtTIFFEngineXEvents_EventProvider() {
+            Cleanup();
+        }
+
+        event IgtTIFFEngineXEvents_OnNeedFileNameEventHandler IgtTIFFEngineXEvents_Event.OnNeedFileName { add { add_OnNeedFileName(value); } remove { remove_OnNeedFileName(value); } }
+        event IgtTIFFEngineXEvents_OnEMailErrorEventHandler IgtTIFFEngineXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+        event IgtTIFFEngineXEvents_OnEMailConnectedEventHandler IgtTIFFEngineXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+        event IgtTIFFEngineXEvents_OnEMailDisConnectedEventHandler IgtTIFFEngineXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+        event IgtTIFFEngineXEvents_OnEMailSuccessEventHandler IgtTIFFEngineXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+        event IgtTIFFEngineXEvents_OnEMailStatusEventHandler IgtTIFFEngineXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+        event IgtTIFFEngineXEvents_OnCellDrawEventHandler IgtTIFFEngineXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+        event IgtTIFFEngineXEvents_OnEMailEventHandler IgtTIFFEngineXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+        event IgtTIFFEngineXEvents_OnErrorEventHandler IgtTIFFEngineXEvents_Event.OnError { add { add_OnError(value); } remove { remove_OnError(value); } }
+        event IgtTIFFEngineXEvents_OnCalcVariablesEventHandler IgtTIFFEngineXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+        event IgtTIFFEngineXEvents_OnBeforeBeginDocEventHandler IgtTIFFEngineXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+        event IgtTIFFEngineXEvents_OnBeforeBeginPageEventHandler IgtTIFFEngineXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+        event IgtTIFFEngineXEvents_OnBeforeEndDocEventHandler IgtTIFFEngineXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+        event IgtTIFFEngineXEvents_OnBeforeEndPageEventHandler IgtTIFFEngineXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+        event IgtTIFFEngineXEvents_OnAfterBeginDocEventHandler IgtTIFFEngineXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+        event IgtTIFFEngineXEvents_OnAfterBeginPageEventHandler IgtTIFFEngineXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+        event IgtTIFFEngineXEvents_OnAfterEndDocEventHandler IgtTIFFEngineXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+        event IgtTIFFEngineXEvents_OnAfterEndPageEventHandler IgtTIFFEngineXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+        event IgtTIFFEngineXEvents_OnCellDrawExEventHandler IgtTIFFEngineXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
     }
 }

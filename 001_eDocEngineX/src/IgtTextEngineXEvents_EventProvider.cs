@@ -1003,9 +1003,51 @@ namespace eDocEngineX {
 		{
 			// Runs the finalizer's cleanup directly. SuppressFinalize then keeps the garbage
 			// collector from running it a second time.
-			Finalize();
+			Cleanup();
 			GC.SuppressFinalize(this);
 		}
+
+		/// <summary>
+		/// Unadvises every sink helper still advised and releases the connection point, as removing
+		/// the last handler does; a later add connects again.
+		/// </summary>
+		private void Cleanup()
+		{
+			lock (this)
+			{
+				if (m_ConnectionPoint == null)
+					return;
+				foreach (IgtTextEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+					m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+				System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+				m_ConnectionPoint = null;
+				m_aEventSinkHelpers = null;
+			}
+		}
+
+		~IgtTextEngineXEvents_EventProvider()
+		{
+			Cleanup();
+		}
+
+		event IgtTextEngineXEvents_OnEMailErrorEventHandler IgtTextEngineXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+		event IgtTextEngineXEvents_OnEMailConnectedEventHandler IgtTextEngineXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+		event IgtTextEngineXEvents_OnEMailDisConnectedEventHandler IgtTextEngineXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+		event IgtTextEngineXEvents_OnEMailSuccessEventHandler IgtTextEngineXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+		event IgtTextEngineXEvents_OnEMailStatusEventHandler IgtTextEngineXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+		event IgtTextEngineXEvents_OnEMailEventHandler IgtTextEngineXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+		event IgtTextEngineXEvents_OnCellDrawEventHandler IgtTextEngineXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+		event IgtTextEngineXEvents_OnErrorEventHandler IgtTextEngineXEvents_Event.OnError { add { add_OnError(value); } remove { remove_OnError(value); } }
+		event IgtTextEngineXEvents_OnCalcVariablesEventHandler IgtTextEngineXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+		event IgtTextEngineXEvents_OnBeforeBeginDocEventHandler IgtTextEngineXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+		event IgtTextEngineXEvents_OnBeforeBeginPageEventHandler IgtTextEngineXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+		event IgtTextEngineXEvents_OnBeforeEndDocEventHandler IgtTextEngineXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+		event IgtTextEngineXEvents_OnBeforeEndPageEventHandler IgtTextEngineXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+		event IgtTextEngineXEvents_OnAfterBeginDocEventHandler IgtTextEngineXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+		event IgtTextEngineXEvents_OnAfterBeginPageEventHandler IgtTextEngineXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+		event IgtTextEngineXEvents_OnAfterEndDocEventHandler IgtTextEngineXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+		event IgtTextEngineXEvents_OnAfterEndPageEventHandler IgtTextEngineXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+		event IgtTextEngineXEvents_OnCellDrawExEventHandler IgtTextEngineXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
 	}
 #endregion IgtTextEngineXEvents_EventProvider
 }

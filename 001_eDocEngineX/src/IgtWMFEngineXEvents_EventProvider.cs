@@ -1066,8 +1066,51 @@ namespace eDocEngineX
         /// </summary>
         public void Dispose()
         {
-            this.Finalize();
+            this.Cleanup();
             System.GC.SuppressFinalize(this);
         }
+
+        /// <summary>
+        /// Unadvises every sink helper still advised and releases the connection point, as removing
+        /// the last handler does; a later add connects again.
+        /// </summary>
+        private void Cleanup()
+        {
+            lock (this)
+            {
+                if (m_ConnectionPoint == null)
+                    return;
+                foreach (IgtWMFEngineXEvents_SinkHelper SinkHelper in m_aEventSinkHelpers)
+                    m_ConnectionPoint.Unadvise(SinkHelper.m_dwCookie);
+                System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                m_ConnectionPoint = null;
+                m_aEventSinkHelpers = null;
+            }
+        }
+
+        ~IgtWMFEngineXEvents_EventProvider()
+        {
+            Cleanup();
+        }
+
+        event IgtWMFEngineXEvents_OnEMailErrorEventHandler IgtWMFEngineXEvents_Event.OnEMailError { add { add_OnEMailError(value); } remove { remove_OnEMailError(value); } }
+        event IgtWMFEngineXEvents_OnEMailConnectedEventHandler IgtWMFEngineXEvents_Event.OnEMailConnected { add { add_OnEMailConnected(value); } remove { remove_OnEMailConnected(value); } }
+        event IgtWMFEngineXEvents_OnEMailDisConnectedEventHandler IgtWMFEngineXEvents_Event.OnEMailDisConnected { add { add_OnEMailDisConnected(value); } remove { remove_OnEMailDisConnected(value); } }
+        event IgtWMFEngineXEvents_OnEMailSuccessEventHandler IgtWMFEngineXEvents_Event.OnEMailSuccess { add { add_OnEMailSuccess(value); } remove { remove_OnEMailSuccess(value); } }
+        event IgtWMFEngineXEvents_OnEMailStatusEventHandler IgtWMFEngineXEvents_Event.OnEMailStatus { add { add_OnEMailStatus(value); } remove { remove_OnEMailStatus(value); } }
+        event IgtWMFEngineXEvents_OnCellDrawEventHandler IgtWMFEngineXEvents_Event.OnCellDraw { add { add_OnCellDraw(value); } remove { remove_OnCellDraw(value); } }
+        event IgtWMFEngineXEvents_OnEMailEventHandler IgtWMFEngineXEvents_Event.OnEMail { add { add_OnEMail(value); } remove { remove_OnEMail(value); } }
+        event IgtWMFEngineXEvents_OnErrorEventHandler IgtWMFEngineXEvents_Event.OnError { add { add_OnError(value); } remove { remove_OnError(value); } }
+        event IgtWMFEngineXEvents_OnCalcVariablesEventHandler IgtWMFEngineXEvents_Event.OnCalcVariables { add { add_OnCalcVariables(value); } remove { remove_OnCalcVariables(value); } }
+        event IgtWMFEngineXEvents_OnBeforeBeginDocEventHandler IgtWMFEngineXEvents_Event.OnBeforeBeginDoc { add { add_OnBeforeBeginDoc(value); } remove { remove_OnBeforeBeginDoc(value); } }
+        event IgtWMFEngineXEvents_OnBeforeBeginPageEventHandler IgtWMFEngineXEvents_Event.OnBeforeBeginPage { add { add_OnBeforeBeginPage(value); } remove { remove_OnBeforeBeginPage(value); } }
+        event IgtWMFEngineXEvents_OnBeforeEndDocEventHandler IgtWMFEngineXEvents_Event.OnBeforeEndDoc { add { add_OnBeforeEndDoc(value); } remove { remove_OnBeforeEndDoc(value); } }
+        event IgtWMFEngineXEvents_OnBeforeEndPageEventHandler IgtWMFEngineXEvents_Event.OnBeforeEndPage { add { add_OnBeforeEndPage(value); } remove { remove_OnBeforeEndPage(value); } }
+        event IgtWMFEngineXEvents_OnAfterBeginDocEventHandler IgtWMFEngineXEvents_Event.OnAfterBeginDoc { add { add_OnAfterBeginDoc(value); } remove { remove_OnAfterBeginDoc(value); } }
+        event IgtWMFEngineXEvents_OnAfterBeginPageEventHandler IgtWMFEngineXEvents_Event.OnAfterBeginPage { add { add_OnAfterBeginPage(value); } remove { remove_OnAfterBeginPage(value); } }
+        event IgtWMFEngineXEvents_OnAfterEndDocEventHandler IgtWMFEngineXEvents_Event.OnAfterEndDoc { add { add_OnAfterEndDoc(value); } remove { remove_OnAfterEndDoc(value); } }
+        event IgtWMFEngineXEvents_OnAfterEndPageEventHandler IgtWMFEngineXEvents_Event.OnAfterEndPage { add { add_OnAfterEndPage(value); } remove { remove_OnAfterEndPage(value); } }
+        event IgtWMFEngineXEvents_OnNeedFileNameEventHandler IgtWMFEngineXEvents_Event.OnNeedFileName { add { add_OnNeedFileName(value); } remove { remove_OnNeedFileName(value); } }
+        event IgtWMFEngineXEvents_OnCellDrawExEventHandler IgtWMFEngineXEvents_Event.OnCellDrawEx { add { add_OnCellDrawEx(value); } remove { remove_OnCellDrawEx(value); } }
     }
 }

@@ -280,5 +280,62 @@ public class gtTIFFEngineXClass : IgtTIFFEngineX, gtTIFFEngineX, IgtTIFFEngineXE
 	[MethodImpl(MethodImplOptions.InternalCall)]
 	[DispId(332)]
 	public virtual extern void ClearStamp();
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnNeedFileNameEventHandler OnNeedFileName;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnEMailEventHandler OnEMail;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnErrorEventHandler OnError;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+	[method: MethodImpl(MethodImplOptions.InternalCall)]
+	public virtual extern event IgtTIFFEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
 }
 }

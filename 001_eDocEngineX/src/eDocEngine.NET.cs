@@ -294,6 +294,63 @@ namespace eDocEngineX
         [DispId(298)]
         [MethodImpl(MethodImplOptions.InternalCall)]
         public virtual extern void ClearStamp();
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnNeedFileNameEventHandler OnNeedFileName;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnEMailEventHandler OnEMail;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnErrorEventHandler OnError;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPNGEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 
     /// <summary>

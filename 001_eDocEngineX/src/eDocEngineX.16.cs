@@ -342,6 +342,60 @@ namespace eDocEngineX
             [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
             [System.Runtime.InteropServices.DispIdAttribute(293)]
             public virtual extern void ClearStamp();
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnEMailEventHandler OnEMail;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnErrorEventHandler OnError;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+            [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+            public virtual extern event IgtLotusEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
         }
 
         [System.Runtime.InteropServices.ClassInterfaceAttribute(System.Runtime.InteropServices.ClassInterfaceType.None)]

@@ -331,4 +331,13 @@ namespace eDocEngineX
 
     [ComVisible(false)]
     public delegate void IgtLotusEngineXEvents_OnEMailDisConnectedEventHandler();
+
+    [ComVisible(false)]
+    public delegate void IgtLotusEngineXEvents_OnEMailErrorEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string ErrMsg);
+
+    [ComVisible(false)]
+    public delegate void IgtLotusEngineXEvents_OnEMailStatusEventHandler([In] TxgtIdStatus AStatus, [In] [MarshalAs(UnmanagedType.BStr)] string AStatusText);
+
+    [ComVisible(false)]
+    public delegate void IgtLotusEngineXEvents_OnErrorEventHandler([In] [MarshalAs(UnmanagedType.BStr)] string Msg);
 }

@@ -244,6 +244,60 @@ namespace eDocEngineX {
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(294)]
         public virtual extern void ClearEngineStates();
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnEMailEventHandler OnEMail;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnErrorEventHandler OnError;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtTextEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 
     /// <summary>

@@ -225,6 +225,63 @@ namespace eDocEngineX
         public virtual extern void ClearWatermark();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x152)]
         public virtual extern void ClearStamp();
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnNeedSheetNameEventHandler OnNeedSheetName;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnEMailEventHandler OnEMail;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnErrorMessageEventHandler OnErrorMessage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtExcelEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
     /// <summary>
     /// Coclass for a frame object. It is creatable but, unlike the engine class, carries no license

@@ -235,5 +235,62 @@ namespace eDocEngineX
         public virtual extern bool UseRightToLeftReading();
         [MethodImpl(MethodImplOptions.InternalCall), DispId(0x101)]
         public virtual extern bool UseRightToLeftScrollBar();
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnEMailEventHandler OnEMail;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnErrorEventHandler OnError;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnNeedFileNameEventHandler OnNeedFileName;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtBMPEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 }

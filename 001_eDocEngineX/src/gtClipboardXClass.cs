@@ -372,5 +372,59 @@ namespace eDocEngineX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(305)]
 		public virtual extern void ClearStamp();
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnEMailErrorEventHandler OnEMailError;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnEMailEventHandler OnEMail;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnCellDrawEventHandler OnCellDraw;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnErrorEventHandler OnError;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtClipboardXEvents_OnCellDrawExEventHandler OnCellDrawEx;
 	}
 }

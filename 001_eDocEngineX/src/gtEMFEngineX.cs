@@ -7,9 +7,8 @@ namespace eDocEngineX
 	/// </summary>
 	[
 		ComImport,
-		Guid("21F3AC67-AFDF-466F-9BD9-946C60E630DE"),
-		CoClass(typeof(gtEMFEngineXClass)),
-		ComSourceInterfaces("eDocEngineX.IgtEMFEngineXEvents\0\0")
+		Guid("4C739346-C970-4A45-A46A-D66DE1C342D5"),
+		CoClass(typeof(gtEMFEngineXClass))
 	]
 	public interface gtEMFEngineX : IgtEMFEngineX, IgtEMFEngineXEvents_Event
 	{

@@ -296,5 +296,62 @@ namespace eDocEngineX
 
 		[MethodImpl(MethodImplOptions.InternalCall), DispId(324)]
 		public virtual extern void ClearStamp();
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnEMailEventHandler OnEMail;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnErrorEventHandler OnError;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnNeedFileNameEventHandler OnNeedFileName;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtEMFEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
 	}
 }

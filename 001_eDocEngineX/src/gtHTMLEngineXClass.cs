@@ -276,5 +276,62 @@ namespace eDocEngineX
     public virtual extern void DrawImageFileXY ([In] double X, [In] double Y, [In, MarshalAs(UnmanagedType.BStr)] string FileName);
     [DispId(340), MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
     public virtual extern void DrawImageFileR ([In] double Left, [In] double Top, [In] double Right, [In] double Bottom, [In, MarshalAs(UnmanagedType.BStr)] string FileName);
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnEMailEventHandler OnEMail;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnErrorEventHandler OnError;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
+
+    [method: MethodImpl(MethodImplOptions.InternalCall, MethodCodeType=MethodCodeType.Runtime)]
+    public virtual extern event IgtHTMLEngineXEvents_OnNeedImageFileNameEventHandler OnNeedImageFileName;
   }
 }

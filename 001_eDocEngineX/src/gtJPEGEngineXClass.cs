@@ -521,5 +521,62 @@ namespace eDocEngineX {
         [DispId(328)]
         [MethodImplAttribute(MethodImplOptions.InternalCall)]
         public virtual extern void ClearStamp();
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnEMailEventHandler OnEMail;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnErrorEventHandler OnError;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnNeedFileNameEventHandler OnNeedFileName;
+
+        [method: MethodImplAttribute(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtJPEGEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 }

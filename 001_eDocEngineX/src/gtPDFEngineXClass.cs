@@ -664,6 +664,60 @@ namespace eDocEngineX
         [MethodImpl(MethodImplOptions.InternalCall)]
         [DispId(400)]
         public virtual extern void ClearStamp();
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnEMailEventHandler OnEMail;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        [method: MethodImpl(MethodImplOptions.InternalCall)]
+        public virtual extern event IgtPDFEngineXEvents_OnErrorEventHandler OnError;
     }
 
 }

@@ -478,5 +478,59 @@ namespace eDocEngineX {
         [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
         [System.Runtime.InteropServices.DispIdAttribute(340)]
         public virtual extern void ClearStamp();
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnEMailEventHandler OnEMail;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnErrorEventHandler OnError;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+        [method: System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.InternalCall)]
+        public virtual extern event IgtRTFEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
     }
 }

@@ -269,5 +269,59 @@ namespace eDocEngineX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(293)]
 		public virtual extern void ClearStamp();
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnEMailEventHandler OnEMail;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnErrorEventHandler OnError;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtSYLKEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
 	}
 }

@@ -293,5 +293,62 @@ namespace eDocEngineX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(324)]
 		public virtual extern void ClearStamp();
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnEMailEventHandler OnEMail;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnErrorEventHandler OnError;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnNeedFileNameEventHandler OnNeedFileName;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtWMFEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
 	}
 }

@@ -385,5 +385,62 @@ namespace eDocEngineX
 		[MethodImpl(MethodImplOptions.InternalCall)]
 		[DispId(339)]
 		public virtual extern void ClearStamp();
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnEMailErrorEventHandler OnEMailError;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnEMailConnectedEventHandler OnEMailConnected;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnEMailDisConnectedEventHandler OnEMailDisConnected;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnEMailSuccessEventHandler OnEMailSuccess;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnEMailStatusEventHandler OnEMailStatus;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnEMailEventHandler OnEMail;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnCellDrawEventHandler OnCellDraw;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnErrorEventHandler OnError;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnCalcVariablesEventHandler OnCalcVariables;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnBeforeBeginDocEventHandler OnBeforeBeginDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnBeforeBeginPageEventHandler OnBeforeBeginPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnBeforeEndDocEventHandler OnBeforeEndDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnBeforeEndPageEventHandler OnBeforeEndPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnAfterBeginDocEventHandler OnAfterBeginDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnAfterBeginPageEventHandler OnAfterBeginPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnAfterEndDocEventHandler OnAfterEndDoc;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnAfterEndPageEventHandler OnAfterEndPage;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnCellDrawExEventHandler OnCellDrawEx;
+
+		[method: MethodImpl(MethodImplOptions.InternalCall)]
+		public virtual extern event IgtXHTMLEngineXEvents_OnNeedImageFileNameEventHandler OnNeedImageFileName;
 	}
 }

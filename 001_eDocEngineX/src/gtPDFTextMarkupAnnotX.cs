@@ -1,0 +1,6 @@
+namespace eDocEngineX
+{
+    public interface gtPDFTextMarkupAnnotX
+    {
+    }
+}
