@@ -149,7 +149,6 @@ namespace Tests
                 foreach (MethodInfo member in engine.Events.GetMethods())
                 {
                     ParameterInfo[] parameters = member.GetParameters();
-                    ParameterInfo[] received = handlers.Keys.Single(e => e.Name == member.Name).EventHandlerType.GetMethod("Invoke").GetParameters();
                     object[] sent = Arguments(member);
                     engine.Recorder.Calls.Clear();
                     object[] back = engine.StandIn.Raise(engine.Events, member.Name, (object[])sent.Clone());
@@ -159,8 +158,7 @@ namespace Tests
                     Assert.Equal(parameters.Length, call.Item2.Length);
                     for (int i = 0; i < parameters.Length; i++)
                     {
-                        if (!received[i].IsOut)
-                            Assert.True(Equals(sent[i], call.Item2[i]), member.Name + " argument " + i + " arrived as " + call.Item2[i]);
+                        Assert.True(Equals(sent[i], call.Item2[i]), member.Name + " argument " + i + " arrived as " + call.Item2[i]);
                         if (parameters[i].ParameterType.IsByRef)
                             Assert.True(Equals(Sample(ValueType(parameters[i]), i, true), back[i]), member.Name + " argument " + i + " came back as " + back[i]);
                     }

@@ -11,6 +11,11 @@ namespace Tests
     {
         static readonly Assembly Interop = typeof(gtPDFEngineX).Assembly;
 
+        static string Passing(ParameterInfo p)
+        {
+            return p.ParameterType + (p.IsOut && !p.IsIn ? " out" : "");
+        }
+
         [Fact]
         public void CoClassesEventInterfacesProvidersAndSinkHelpersMeet()
         {
@@ -50,6 +55,9 @@ namespace Tests
                 Assert.True(attribute.SourceInterface.IsAssignableFrom(sinkHelper), sinkHelper.Name);
                 Assert.Equal(attribute.SourceInterface.GetMethods().Select(m => m.Name).OrderBy(n => n),
                     eventInterface.GetEvents().Select(e => e.Name).OrderBy(n => n));
+                foreach (EventInfo e in eventInterface.GetEvents())
+                    Assert.Equal(attribute.SourceInterface.GetMethod(e.Name).GetParameters().Select(Passing),
+                        e.EventHandlerType.GetMethod("Invoke").GetParameters().Select(Passing));
             }
         }
     }

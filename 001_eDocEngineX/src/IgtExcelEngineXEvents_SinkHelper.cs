@@ -125,10 +125,7 @@ namespace eDocEngineX {
         /// </summary>
         public void OnCellDraw(int a, int b, ref int c, ref eDocEngineX.TxgtPenStyle d, ref int e, ref int f, ref eDocEngineX.TxgtBrushStyle g, ref stdole.IFontDisp h, ref bool i, ref bool j, ref bool k, ref bool l, ref double m, ref double n, ref double o, ref double p) {
             if ((this.m_OnCellDrawDelegate != null)) {
-                // The handler takes this argument as out, so it must assign c before returning.
-                // Whatever value the engine passed in is not visible to the handler, and the
-                // handler's value is what the engine gets back.
-                this.m_OnCellDrawDelegate(a, b, out c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p);
+                this.m_OnCellDrawDelegate(a, b, ref c, ref d, ref e, ref f, ref g, ref h, ref i, ref j, ref k, ref l, ref m, ref n, ref o, ref p);
                 return;
             }
         }

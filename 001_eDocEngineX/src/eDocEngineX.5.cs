@@ -124,15 +124,13 @@ namespace eDocEngineX
     public delegate void IgtExcelEngineXEvents_OnCalcVariablesEventHandler([MarshalAs(UnmanagedType.BStr), In] string Variables, [In, Out, MarshalAs(UnmanagedType.BStr)] ref string Value);
 
     /// <summary>
-    /// PenColor is declared out, so the handler must assign it on every call; the other drawing
-    /// arguments are ref and already carry values the handler may leave unchanged.
+    /// The drawing arguments are ref and already carry values the handler may leave unchanged.
     /// </summary>
     [ComVisible(false)]
-    public delegate void IgtExcelEngineXEvents_OnCellDrawEventHandler([In] int Row, [In] int Column, out int PenColor, [In, Out] ref TxgtPenStyle PenStyle, [In, Out] ref int PenWidth, [In, Out] ref int BrushColor, [In, Out] ref TxgtBrushStyle BrushStyle, [In, Out, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref IFontDisp Font, [In, Out] ref bool FrameIsLeft, [In, Out] ref bool FrameIsTop, [In, Out] ref bool FrameIsRight, [In, Out] ref bool FrameIsBottom, [In, Out] ref double FrameLeft, [In, Out] ref double FrameTop, [In, Out] ref double FrameRight, [In, Out] ref double FrameBottom);
+    public delegate void IgtExcelEngineXEvents_OnCellDrawEventHandler([In] int Row, [In] int Column, [In, Out] ref int PenColor, [In, Out] ref TxgtPenStyle PenStyle, [In, Out] ref int PenWidth, [In, Out] ref int BrushColor, [In, Out] ref TxgtBrushStyle BrushStyle, [In, Out, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref IFontDisp Font, [In, Out] ref bool FrameIsLeft, [In, Out] ref bool FrameIsTop, [In, Out] ref bool FrameIsRight, [In, Out] ref bool FrameIsBottom, [In, Out] ref double FrameLeft, [In, Out] ref double FrameTop, [In, Out] ref double FrameRight, [In, Out] ref double FrameBottom);
 
     /// <summary>
-    /// OnCellDrawEx takes every OnCellDraw argument plus Align and TextColor, and unlike OnCellDraw
-    /// passes PenColor as ref, so the handler sees the current pen color and may keep it.
+    /// OnCellDrawEx takes every OnCellDraw argument plus Align and TextColor.
     /// </summary>
     [ComVisible(false)]
     public delegate void IgtExcelEngineXEvents_OnCellDrawExEventHandler([In] int Row, [In] int Column, [In, Out] ref int PenColor, [In, Out] ref TxgtPenStyle PenStyle, [In, Out] ref int PenWidth, [In, Out] ref int BrushColor, [In, Out] ref TxgtBrushStyle BrushStyle, [In, Out, MarshalAs(UnmanagedType.Interface), ComAliasName("stdole.IFontDisp")] ref IFontDisp Font, [In, Out] ref bool FrameIsLeft, [In, Out] ref bool FrameIsTop, [In, Out] ref bool FrameIsRight, [In, Out] ref bool FrameIsBottom, [In, Out] ref double FrameLeft, [In, Out] ref double FrameTop, [In, Out] ref double FrameRight, [In, Out] ref double FrameBottom, [In, Out] ref TxgtHAlignment Align, [In, Out] ref int TextColor);
